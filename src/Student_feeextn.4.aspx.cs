@@ -489,17 +489,6 @@ public partial class Student_FeeExtn : System.Web.UI.Page
     }
 
 
-    protected void cb_comdt_Changed(object sender, EventArgs e)
-    {
-        if (cb_comdt.Checked == true)
-        {
-            txt_comdt.Enabled = true;
-        }
-        else
-        {
-            txt_comdt.Enabled = false;
-        }
-    }
 
 
 
