@@ -174,6 +174,7 @@ namespace ASP {
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.rbl_rollno_OnSelectedIndexChanged);
             
             #line default
+            this.__BuildControl__control184(@__ctrl.Items);
             return @__ctrl;
         }
         

@@ -19,6 +19,20 @@ namespace ASP {
         }
 
         /// <summary>
+        /// Additional concession box of each row.
+        /// </summary>
+        private void BuildAdditionalConcessionItem(Control container) {
+            AddConcessionControls(container, "txt_addconcess", "addconcess", "FilteredTextBoxExtenderadd", txt_addconcess_OnTextChanged);
+        }
+
+        /// <summary>
+        /// Right-aligns the additional concession cells.
+        /// </summary>
+        private void ApplyAdditionalConcessionItemStyle(TableItemStyle style) {
+            style.HorizontalAlign = HorizontalAlign.Right;
+        }
+
+        /// <summary>
         /// Hidden column holding the temporary concession amount.
         /// </summary>
         private TemplateField BuildTempConcessionColumn() {
@@ -71,7 +85,7 @@ namespace ASP {
         /// </summary>
         private TemplateField BuildAmount1Column() {
             TemplateField column = CreateFeeColumn("Amount1", delegate(Control container) {
-                AddConcessionControls(container, "txt_addconcess1", "addconcess1", "FilteredTextBoxExtenderadd1", null);
+                AddConcessionControls(container, "txt_addconcess1", "addconcess1", "FilteredTextBoxExtenderadd1", txt_addconcess1_OnTextChanged);
             });
             column.Visible = false;
             column.ItemStyle.HorizontalAlign = HorizontalAlign.Right;
