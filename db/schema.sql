@@ -12,12 +12,13 @@ create table fee_info (master1 varchar(100), college_code int);
 create table Consession_Master (Consession_Head_ID int, ConsessionName varchar(100), user_code int, group_code int, college_code int);
 
 -- Students
-create table Course (Course_Id int, Course_Name varchar(100));
+create table Course (Course_Id int, Course_Name varchar(100), type varchar(50));
 create table Department (Dept_Code int, Dept_Name varchar(100));
 create table Degree (Degree_Code int, Course_Id int, Dept_Code int, college_code int);
 create table Registration (app_no int, Roll_No varchar(30), Reg_No varchar(30), Roll_Admit varchar(30), Stud_Name varchar(100),
     Batch_Year int, degree_code int, Current_Semester int, Sections varchar(10), college_code int);
 create table applyn (app_no int, app_formno varchar(30), stud_name varchar(100), college_code int, batch_year int, degree_code int);
+create table StdPhoto (app_no int, photo bytea);
 create table holidaystudents (degree_code int, holiday_date timestamp, holiday_desc varchar(100), college_code int);
 
 -- Finance: years, headers, ledgers, allotments, payments

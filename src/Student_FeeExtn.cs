@@ -64,6 +64,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                 string ledgerFk = System.Convert.ToString(allot["LedgerFK"]);
                                 string rowAppNo = System.Convert.ToString(allot["app_no"]);
                                 string rowFinYear = System.Convert.ToString(allot["finyearfk"]);
+                                feeAllotPk = System.Convert.ToString(dataAccess.select_method_wi_parameter("select FeeAllotPK from FT_FeeAllot where App_No=@appNo and HeaderFK=@headerFk and LedgerFK=@ledgerFk and FeeCategory=@feeCategory", new System.Collections.Hashtable { { "@appNo", rowAppNo }, { "@headerFk", headerFk }, { "@ledgerFk", ledgerFk }, { "@feeCategory", feeCategory } }, "Text").Tables[0].Rows[0][0]);
                                 string semesterText = dataAccess.GetFunction("select textval from TextValTable where TextCode=" + feeCategory + " and college_code=" + collegecode1);
                                 string degreeCode = dataAccess.GetFunction("select degree_code from registration where  college_code=" + collegecode1 + " and app_no='" + appNo + "'");
                                 sheet.RowCount += 1;

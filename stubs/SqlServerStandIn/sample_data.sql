@@ -49,7 +49,7 @@ insert into Registration values
 insert into applyn select app_no, 'APP' || substr(Roll_No, 2), Stud_Name, college_code, Batch_Year, degree_code from Registration;
 
 -- 1001 Arun Kumar: plain dues in 1 Semester (tuition part paid), a paid-up development fee (BalAmount 0,
--- shown with "show all" only), exam fee due in 2 Semester; nothing in 3 Semester ("No Records Found!").
+-- shown with "show all" only), exam fee due in 2 Semester.
 insert into FT_FeeAllot values
     (1, 1001, 1, 11, current_date - 90, 1, 1, 25000, 0, null, 25000, 0, 10000, 15000, 0, current_date - 20, 0, current_date - 90, 2),
     (2, 1001, 1, 12, current_date - 90, 1, 1, 5000, 0, null, 5000, 0, 5000, 0, 0, current_date - 20, 0, current_date - 90, 2),
@@ -144,10 +144,7 @@ insert into Fm_FineMaster values (50, 1, 0, 0, 300, current_date - 15, 1, 11, 1,
 insert into New_InsSettings values ('2024-101-FineLedgerValue-11', '0~0~9~91~92', 30, 13);
 
 -- Lookup/dues helper's block (app_no 900-903, roll R90900-R90903, register 9013900-9013903, admission AD90900-AD90903,
--- application APP90900-APP90903, degrees 110-113). The stream is the course's type and the photo StdPhoto's;
--- both are created here only if db/schema.sql lacks them, so the block loads either way.
-alter table Course add column if not exists type varchar(50);
-create table if not exists StdPhoto (app_no int, photo bytea);
+-- application APP90900-APP90903, degrees 110-113). The stream is the course's type and the photo StdPhoto's.
 update Course set type = (array['Science', 'Commerce', 'Arts', 'Management'])[Course_Id];
 insert into Degree values (110, 2, 4, 13), (111, 1, 1, 13), (112, 1, 2, 13), (113, 1, 3, 13);
 insert into Registration values
