@@ -4,6 +4,8 @@
 insert into collinfo values (13, 'Sample College of Arts and Science');
 -- Student_type 1: the fee category and concession lists filter on user_code.
 insert into Master_Settings values ('Student_type', '1', 30);
+-- Names shown for the labels whose markup text is the key.
+insert into Master_Settings values ('Stream', 'Course Type', 30), ('Roll No', 'Roll Number', 30);
 -- FineFeesType 0: fines are summed per fee category.
 insert into New_InsSettings values ('FineFeesType', '0', 30, 13);
 
@@ -110,14 +112,15 @@ insert into FT_FeeAllot (FeeAllotPK, App_No, HeaderFK, LedgerFK, AllotDate, FeeC
     from Registration;
 
 -- Reasons/dialogs helper (app_no 980-999): 980 Janani Priya adds a reason and saves an extension with it,
--- 981 Karthik Raja opens the concession dialog; each has 1 Semester tuition due in 10 days.
+-- 981 Karthik Raja opens the concession dialog; each has 1 Semester tuition due in 10 days, 980 an exam fee too.
 insert into Registration values
     (980, 'R25980', '2513980', 'AD25980', 'Janani Priya', 2025, 101, 1, 'A', 13),
     (981, 'R25981', '2513981', 'AD25981', 'Karthik Raja', 2025, 101, 1, 'A', 13);
 insert into applyn values (980, 'APP25980', 'Janani Priya', 13, 2025, 101), (981, 'APP25981', 'Karthik Raja', 13, 2025, 101);
 insert into FT_FeeAllot values
     (980, 980, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date + 10, 0, current_date - 90, 2),
-    (981, 981, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date + 10, 0, current_date - 90, 2);
+    (981, 981, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date + 10, 0, current_date - 90, 2),
+    (982, 980, 2, 21, current_date - 90, 1, 1, 1500, 0, null, 1500, 0, 0, 1500, 0, current_date + 10, 0, current_date - 90, 2);
 
 -- Pop-up helper (app_no 950-979): 950 extends two 1 Semester dues in instalments, 951 has an extension already
 -- (due date checks), 952 saves a concession, 953 a fee amount, 954 edits its fine (own setting: batch 2024,
