@@ -35,10 +35,9 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         }
     }
 
-    // Saving looks the student up in the chosen college (btnsavepop_click), so a change asks for the number again.
+    // Nothing reads the chosen college: the page works in the session's college.
     protected void ddl_college_SelectedIndexChanged(object sender, EventArgs e)
     {
-        rbl_rollno_OnSelectedIndexChanged(sender, e);
     }
 
     protected void rbl_rollno_OnSelectedIndexChanged(object sender, EventArgs e)

@@ -111,6 +111,7 @@ namespace SqlServerStandIn
             Match top = Top.Match(statement);
             if (top.Success)
                 statement = top.Groups[1].Value + statement.Substring(top.Length) + " limit " + top.Groups[2].Value;
+            statement = Regex.Replace(statement, @"\bdesc\b", "desc nulls last", RegexOptions.IgnoreCase);   // SQL Server sorts NULL lowest
             using (NpgsqlCommand command = new NpgsqlCommand(statement, ((StandInConnection)Connection).Inner))
             {
                 command.CommandTimeout = CommandTimeout;
