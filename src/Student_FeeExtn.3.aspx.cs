@@ -119,20 +119,20 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     {
                         if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) == 0)
                         {
-                            appnofee = dataAccess.GetFunction("select app_no from Registration where roll_no='" + rlnorg + "' and college_code='" + ddl_college.SelectedItem.Value + "'");
+                            appnofee = dataAccess.GetFunction("select app_no from Registration where roll_no='" + rlnorg + "' and college_code='" + collegecode1 + "'");
                         }
                         if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) == 1)
                         {
-                            appnofee = dataAccess.GetFunction("select app_no from Registration where Reg_No='" + rlnorg + "' and college_code='" + ddl_college.SelectedItem.Value + "'");
+                            appnofee = dataAccess.GetFunction("select app_no from Registration where Reg_No='" + rlnorg + "' and college_code='" + collegecode1 + "'");
                         }
                         if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) == 2)
                         {
-                            appnofee = dataAccess.GetFunction("select app_no from Registration where Roll_Admit='" + rlnorg + "' and college_code='" + ddl_college.SelectedItem.Value + "'");
+                            appnofee = dataAccess.GetFunction("select app_no from Registration where Roll_Admit='" + rlnorg + "' and college_code='" + collegecode1 + "'");
                         }
                     }
                     else
                     {
-                        appnofee = dataAccess.GetFunction("select app_no from applyn where app_formno='" + rlnorg + "' and college_code='" + ddl_college.SelectedItem.Value + "'");
+                        appnofee = dataAccess.GetFunction("select app_no from applyn where app_formno='" + rlnorg + "' and college_code='" + collegecode1 + "'");
                     }
 
                     string extcount = "select distinct top 1 Extention_count from FeesDueExt where App_No='" + appnofee + "' order by Extention_count desc";

@@ -424,7 +424,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         {
             DateTime duechenge1 = new DateTime();
             DateTime updatedue = new DateTime();
-            string appno = dataAccess.GetFunction("select app_no from Registration where roll_no='" + txt_rerollno.Text.Trim().Replace("'", "''") + "' and college_code='" + collegecode1 + "'");
+            string appno = GetAppNo();
             foreach (GridViewRow row1 in gridViewpop.Rows)
             {
                 Label lbl_hdrpop = (Label)row1.Cells[2].FindControl("lbl_hdridpop");
@@ -565,10 +565,9 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     TextBox txt_amnt1 = (TextBox)row1.Cells[10].FindControl("txt_addconcess1");
                     TextBox txt_amnt2 = (TextBox)row1.Cells[12].FindControl("txt_addconcess2");
                     Label baldd = (Label)row1.Cells[8].FindControl("lbl_balamnt");
-                    if (txt_amnt1.Text == "") { txt_amnt1.Text = "0.00"; }
                     if (txt_amnt2.Text.Trim() != "")
                     {
-                        fct1 = Convert.ToDouble(txt_amnt1.Text);
+                        double.TryParse(txt_amnt1.Text, out fct1);
                         ctamt2 = Convert.ToDouble(txt_amnt2.Text);
                         fctamt2 = fct1 + ctamt2;
                         if (baldd.Text.Trim() != "")

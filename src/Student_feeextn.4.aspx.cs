@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using System.Data.SqlClient;
+using DravanoDataAccess;
 
 
 public partial class Student_FeeExtn : System.Web.UI.Page
@@ -194,6 +195,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         try
         {
             div_popup.Visible = false;
+            bindspread();
         }
         catch (Exception ex)
         {
@@ -318,8 +320,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
     {
         if (cbcons.Checked == true)
         {
-            // Order matters here too: loadconsession runs last, so it unchecks cbcons and leaves
-            // ddl_detre holding concessions.
+            // Order matters here too: loadconsession runs last, so cbcons stays checked and
+            // ddl_detre holds concessions.
             sortfeeamt();
             loadconsession();
         }
@@ -330,8 +332,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         btn_plus_detre.Enabled = false;
         btn_minus_detre.Enabled = false;
         ddl_detre.Enabled = false;
-        cbfeeamtadd.Enabled = false;
-        cbfeeamtdecrs.Enabled = false;
+        cbfeeamtadd.Enabled = true;
+        cbfeeamtdecrs.Enabled = true;
         ddl_detre.Items.Clear();
        grouporusercode = Hashtable();
         // grouporusercode is placed in the SQL as a column name, not a value. If the setting is
@@ -377,6 +379,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         // SelectedItem is null when ddl_detre has no items, so this line throws. The stored value
         // is a fee category name or a concession head ID, depending on which list was loaded last.
         Session["master"] = ddl_detre.SelectedItem.Value;
+        bindcollegedetail();
         div_Template.Visible = true;
         div_popup.Visible = true;
     }
@@ -394,6 +397,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         // Same as the plus handler. The session key does not record whether a plus or minus was
         // chosen.
         Session["master"] = ddl_detre.SelectedItem.Value;
+        bindcollegedetail();
         div_Template.Visible = true;
         div_popup.Visible = true;
     }
@@ -407,7 +411,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         ddl_detre.Enabled = false;
         cbfeeamtadd.Enabled = false;
         cbfeeamtdecrs.Enabled = false;
-        cbcons.Checked = false;
+        cbcons.Checked = true;
         cb_concesstbl.Enabled = true;
         cbconsdecrs.Enabled = true;
         cb_concesstbl.Checked = true;
