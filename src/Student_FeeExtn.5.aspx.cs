@@ -154,6 +154,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
 
     // Suggestions for AutoCompleteExtender1: numbers of the search mode chosen on the page that
     // posts the request.
+    [System.Web.Services.WebMethod]
     public static string[] Getrno(string prefixText, int count)
     {
         try
@@ -169,6 +170,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
     }
 
     // Suggestions for AutoCompleteExtender2: student names.
+    [System.Web.Services.WebMethod]
     public static string[] Getname(string prefixText, int count)
     {
         return getsuggestions("Stud_Name", "Registration", prefixText, count);
