@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -85,6 +86,13 @@ namespace FeeExtn.Tests
         {
             var page = OpenPopup("R25981");
             page.Post(button: InRows(page, "btn_plusreason")[0]);
+            // The dialog's layer covers the pop-up through the stylesheet the master page links.
+            Assert.Contains("popupstyle", page.Element("plusdiv").Split('>')[0]);
+            var href = Regex.Match(page.Html, "<link\\b[^>]*href=\"([^\"]*\\.css)\"").Groups[1].Value;
+            var css = new HttpClient().GetStringAsync(new Uri(new Uri(PageClient.Site + PageClient.PagePath), href)).Result;
+            var rule = Regex.Match(css, "\\.popupstyle\\s*\\{[^}]*\\}").Value;
+            Assert.Contains("position: absolute", rule);
+            Assert.Contains("z-index: 1000", rule);
             page.Post(new Dictionary<string, string> { { "txt_addreason", "  " } }, button: "btn_addreason");
             Assert.Equal("Please Enter the Reason", page.Text("lblerror"));
             Assert.True(page.Has("panel_addreason"));
