@@ -237,10 +237,11 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                     }
 
                                 }
-                                inscommand = "if exists (select * from FeesDueExt where App_No='" + appnofee + "' and ExtDueDate='" + dt1.ToString("MM/dd/yyyy") + "'  and FeeCategory='" + lbl_feename.Text + "' and HeaderFK='" + lbl_headfk.Text + "' and LedgerFK='" + lbl_lgfk.Text + "') update FeesDueExt set HeaderFK='" + lbl_headfk.Text + "',LedgerFK='" + lbl_lgfk.Text + "',DueAmount='" + lb_bal.Text + "',ExtDueAmount='" + txt_addcon4.Text.Replace("'", "''") + "',ExtReason='" + ddl_list.SelectedItem.Value + "',FinYearFK='" + finyearq + "',DeductAmount='" + dud1 + "',UserCode='" + usercode + "' where App_No='" + appnofee + "' and ExtDueDate='" + dt1.ToString("MM/dd/yyyy") + "' and FeeCategory='" + lbl_feename.Text + "' else Insert into FeesDueExt(App_No,HeaderFK,LedgerFK,DueAmount,ExtDueAmount,DueDate,ExtDueDate,ExtReason,FinYearFK,DeductAmount,UserCode,FeeCategory,Extention_count) values ('" + appnofee + "','" + lbl_headfk.Text + "','" + lbl_lgfk.Text + "','" + lb_bal.Text + "','" + txt_addcon4.Text.Replace("'", "''") + "','" + dt2.ToString("MM/dd/yyyy") + "','" + dt1.ToString("MM/dd/yyyy") + "','" + ddl_list.SelectedItem.Value + "','" + finyearq + "','" + dud1 + "','" + usercode + "','" + lbl_feename.Text + "','" + totalExtCount + "')";
-                                if (dud1.Trim() != "" && dud1.Trim() != "0.00")
+                                inscommand = "if exists (select * from FeesDueExt where App_No='" + appnofee + "' and ExtDueDate='" + dt1.ToString("MM/dd/yyyy") + "'  and FeeCategory='" + lbl_feename.Text + "' and HeaderFK='" + lbl_headfk.Text + "' and LedgerFK='" + lbl_lgfk.Text + "') update FeesDueExt set HeaderFK='" + lbl_headfk.Text + "',LedgerFK='" + lbl_lgfk.Text + "',DueAmount='" + lb_bal.Text + "',ExtDueAmount='" + txt_addcon4.Text.Replace("'", "''") + "',ExtReason='" + ddl_list.SelectedItem.Value + "',FinYearFK='" + finyearq + "',DeductAmount='" + dud1 + "',UserCode='" + usercode + "' where App_No='" + appnofee + "' and ExtDueDate='" + dt1.ToString("MM/dd/yyyy") + "' and FeeCategory='" + lbl_feename.Text + "' and HeaderFK='" + lbl_headfk.Text + "' and LedgerFK='" + lbl_lgfk.Text + "' else Insert into FeesDueExt(App_No,HeaderFK,LedgerFK,DueAmount,ExtDueAmount,DueDate,ExtDueDate,ExtReason,FinYearFK,DeductAmount,UserCode,FeeCategory,Extention_count) values ('" + appnofee + "','" + lbl_headfk.Text + "','" + lbl_lgfk.Text + "','" + lb_bal.Text + "','" + txt_addcon4.Text.Replace("'", "''") + "','" + dt2.ToString("MM/dd/yyyy") + "','" + dt1.ToString("MM/dd/yyyy") + "','" + ddl_list.SelectedItem.Value + "','" + finyearq + "','" + dud1 + "','" + usercode + "','" + lbl_feename.Text + "','" + totalExtCount + "')";
+                                // The concession is taken off the allotment once, with the first extension.
+                                if (dc == 1 && dud1.Trim() != "" && dud1.Trim() != "0.00")
                                 {
-                                    inscommand = inscommand + "Update FT_FeeAllot set DeductAmout=(DeductAmout+'" + dud1 + "'),TotalAmount=(TotalAmount-'" + dud1 + "') where App_No='" + appnofee + "' and HeaderFK='" + lbl_headfk.Text + "' and LedgerFk='" + lbl_lgfk.Text + "' and FeeCategory='" + lbl_feename.Text + "'";
+                                    inscommand = inscommand + "Update FT_FeeAllot set DeductAmout=(DeductAmout+'" + dud1 + "'),TotalAmount=(TotalAmount-'" + dud1 + "'),BalAmount=(BalAmount-'" + dud1 + "') where App_No='" + appnofee + "' and HeaderFK='" + lbl_headfk.Text + "' and LedgerFk='" + lbl_lgfk.Text + "' and FeeCategory='" + lbl_feename.Text + "'";
                                 }
                                 insert = (dataAccess.update_method_wo_parameter(inscommand, "Text"));
                             }
@@ -412,9 +413,11 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                 }
             }
         }
-        catch
+        catch (Exception ex)
         {
-
+            alertpopwindow.Visible = true;
+            lblalerterr.Visible = true;
+            lblalerterr.Text = ex.Message;
         }
     }
     protected void btnextpop_click(object sender, EventArgs e)

@@ -297,9 +297,11 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             double paidammt = 0;
                             double.TryParse(System.Convert.ToString(tmpfeeamt.Text), out paidammt);
                             double concess = 0;
-                            concess = System.Convert.ToDouble(txt_concess.Text);
+                            double.TryParse(txt_concess.Text, out concess);
                             double dducamt = 0;
                             double empfeeamt = 0;
+                            // What is already paid stays paid: the row's total less its balance.
+                            double paid = Convert.ToDouble(lbl_tot.Text) - Convert.ToDouble(lbl_bal.Text);
                             dducamt = Convert.ToDouble(lbl_fee.Text) + Convert.ToDouble(txtfeemat.Text) - paidammt;
                             (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = Convert.ToString(txtfeemat.Text);
                             if ((txtfeemat.Text != "0.00") && (txtfeemat.Text != "") && (Convert.ToDouble(lbl_fee.Text) != 0))
@@ -309,7 +311,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                     lbl_fee.Text = Convert.ToString(dducamt);
                                     feetot = dducamt - concess;
                                     lbl_tot.Text = Convert.ToString(feetot);
-                                    lbl_bal.Text = lbl_tot.Text.ToString();
+                                    lbl_bal.Text = Convert.ToString(feetot - paid);
                                 }
                             }
                             else
@@ -318,7 +320,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                 lbl_fee.Text = Convert.ToString(empfeeamt - paidammt);
                                 feetot = Convert.ToDouble(lbl_fee.Text) - concess;
                                 lbl_tot.Text = feetot.ToString();
-                                lbl_bal.Text = lbl_tot.Text.ToString();
+                                lbl_bal.Text = Convert.ToString(feetot - paid);
                                 lblfeeamt.Text = "";
                             }
 
@@ -331,7 +333,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             double empfee = 0;
                             double.TryParse(System.Convert.ToString(tmpfeeamt.Text), out empfee);
                             double concess = 0;
-                            concess = System.Convert.ToDouble(txt_concess.Text);
+                            double.TryParse(txt_concess.Text, out concess);
                             double tmpbal = Convert.ToDouble(lbl_fee.Text);
                             double tmpamt = Convert.ToDouble(txtfeemat.Text);
                             double feeamt = 0;
@@ -433,6 +435,10 @@ public partial class Student_FeeExtn : System.Web.UI.Page
 
                 string updatedate = "select top 1 convert(varchar(10),ExtDueDate,103) as ExtDueDate from FeesDueExt where App_No='" + appno + "' and HeaderFK='" + lbl_hdrpop.Text + "' and LedgerFK='" + lbl_lgr.Text + "' and FeeCategory='" + lbl_fee.Text + "' order by ExtDueDate desc";
                 string forupdatedate = dataAccess.GetFunction(updatedate);
+                if (forupdatedate.Trim() == "" || forupdatedate.Trim() == "0")
+                {
+                    continue;
+                }
                 string[] updatespl = forupdatedate.Split('/');
                 string ss2 = updatespl[1] + "/" + updatespl[0] + "/" + updatespl[2];
                 updatedue = Convert.ToDateTime(ss2);

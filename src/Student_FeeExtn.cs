@@ -434,7 +434,10 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
             } else {
                 FpSpread1.Visible = false;
             }
-        } catch {
+        } catch (System.Exception ex) {
+            alertpopwindow.Visible = true;
+            lblalerterr.Visible = true;
+            lblalerterr.Text = ex.Message;
         }
     }
 }

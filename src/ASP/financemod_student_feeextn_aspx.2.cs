@@ -155,7 +155,7 @@ namespace ASP {
             // This must match the amount textbox ID in the same template. A mismatch leaves the
             // filter unattached.
             @__ctrl.TargetControlID = "txt_addconcess4";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             // Adds the dot on top of the filter types so that decimal amounts such as 150.50 can
             // be typed. The filter runs only in the browser, so the server must still check the
             // posted text.
@@ -316,7 +316,7 @@ namespace ASP {
             @__ctrl.ID = "FilteredTextBoxExtenderadd5";
             // This must match txt_addconcess5.
             @__ctrl.TargetControlID = "txt_addconcess5";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             // The dot allows decimal amounts. The server must still validate the posted text.
             @__ctrl.ValidChars = ".";
             return @__ctrl;
@@ -469,7 +469,7 @@ namespace ASP {
             @__ctrl.ID = "FilteredTextBoxExtenderadd6";
             // This must match txt_addconcess6.
             @__ctrl.TargetControlID = "txt_addconcess6";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             // The dot allows decimal amounts. The filter applies only on the client.
             @__ctrl.ValidChars = ".";
             return @__ctrl;
@@ -622,7 +622,7 @@ namespace ASP {
             @__ctrl.ID = "FilteredTextBoxExtenderadd7";
             // This must match txt_addconcess7.
             @__ctrl.TargetControlID = "txt_addconcess7";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             // The dot allows decimal amounts. The server must still check the posted text.
             @__ctrl.ValidChars = ".";
             return @__ctrl;

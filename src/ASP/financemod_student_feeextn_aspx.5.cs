@@ -713,7 +713,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtenderadd8";
             @__ctrl.TargetControlID = "txt_addconcess8";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = ".";
             return @__ctrl;
         }
@@ -839,7 +839,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtenderadd9";
             @__ctrl.TargetControlID = "txt_addconcess9";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = ".";
             return @__ctrl;
         }
@@ -965,7 +965,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtenderadd10";
             @__ctrl.TargetControlID = "txt_addconcess10";
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = ".";
             return @__ctrl;
         }

@@ -124,15 +124,18 @@ insert into FT_FeeAllot values
 
 -- Pop-up helper (app_no 950-979): 950 extends two 1 Semester dues in instalments, 951 has an extension already
 -- (due date checks), 952 saves a concession, 953 a fee amount, 954 edits its fine (own setting: batch 2024,
--- type 1, 300), 955 tries the recalculations (tuition with concession and part paid, exam fee).
+-- type 1, 300), 955 tries the recalculations (tuition with concession and part paid, exam fee), 958 has two
+-- dues with only the second extended (to +30 days), 959 saves instalments of two dues with a concession.
 insert into Registration values
     (950, 'R25950', '2513950', 'AD25950', 'Lakshmi Narayan', 2025, 101, 1, 'A', 13),
     (951, 'R25951', '2513951', 'AD25951', 'Meena Kumari', 2025, 101, 1, 'A', 13),
     (952, 'R25952', '2513952', 'AD25952', 'Naveen Babu', 2025, 101, 1, 'A', 13),
     (953, 'R25953', '2513953', 'AD25953', 'Oviya Selvam', 2025, 101, 1, 'A', 13),
     (954, 'R25954', '2513954', 'AD25954', 'Prakash Rao', 2024, 101, 3, 'A', 13),
-    (955, 'R25955', '2513955', 'AD25955', 'Revathi Mohan', 2025, 101, 1, 'A', 13);
-insert into applyn select app_no, 'APP' || substr(Roll_No, 2), Stud_Name, college_code, Batch_Year, degree_code from Registration where app_no between 950 and 955;
+    (955, 'R25955', '2513955', 'AD25955', 'Revathi Mohan', 2025, 101, 1, 'A', 13),
+    (958, 'R25958', '2513958', 'AD25958', 'Sangeetha Raman', 2025, 101, 1, 'A', 13),
+    (959, 'R25959', '2513959', 'AD25959', 'Tharun Vijay', 2025, 101, 1, 'A', 13);
+insert into applyn select app_no, 'APP' || substr(Roll_No, 2), Stud_Name, college_code, Batch_Year, degree_code from Registration where app_no between 950 and 959;
 insert into FT_FeeAllot values
     (950, 950, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date + 10, 0, current_date - 90, 2),
     (956, 950, 1, 12, current_date - 90, 1, 1, 4000, 0, null, 4000, 0, 0, 4000, 0, current_date + 10, 0, current_date - 90, 2),
@@ -141,8 +144,13 @@ insert into FT_FeeAllot values
     (953, 953, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date + 10, 0, current_date - 90, 2),
     (954, 954, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date - 15, 0, current_date - 90, 2),
     (955, 955, 1, 11, current_date - 90, 1, 1, 20000, 2000, null, 18000, 0, 3000, 15000, 0, current_date + 10, 0, current_date - 90, 2),
-    (957, 955, 2, 21, current_date - 90, 1, 1, 1500, 0, null, 1500, 0, 0, 1500, 0, current_date + 10, 0, current_date - 90, 2);
-insert into FeesDueExt values (951, 1, 11, 1, 20000, current_date + 10, 20000, current_date + 30, '11', 2, 0, 30, 1);
+    (957, 955, 2, 21, current_date - 90, 1, 1, 1500, 0, null, 1500, 0, 0, 1500, 0, current_date + 10, 0, current_date - 90, 2),
+    (958, 958, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date + 10, 0, current_date - 90, 2),
+    (960, 958, 1, 12, current_date - 90, 1, 1, 4000, 0, null, 4000, 0, 0, 4000, 0, current_date + 10, 0, current_date - 90, 2),
+    (959, 959, 1, 11, current_date - 90, 1, 1, 20000, 0, null, 20000, 0, 0, 20000, 0, current_date + 10, 0, current_date - 90, 2),
+    (961, 959, 1, 12, current_date - 90, 1, 1, 4000, 0, null, 4000, 0, 0, 4000, 0, current_date + 10, 0, current_date - 90, 2);
+insert into FeesDueExt values (951, 1, 11, 1, 20000, current_date + 10, 20000, current_date + 30, '11', 2, 0, 30, 1),
+    (958, 1, 12, 1, 4000, current_date + 10, 4000, current_date + 30, '11', 2, 0, 30, 1);
 insert into Fm_FineMaster values (50, 1, 0, 0, 300, current_date - 15, 1, 11, 1, 101, 2024, 13, 2, 0, 0, null);
 insert into New_InsSettings values ('2024-101-FineLedgerValue-11', '0~0~9~91~92', 30, 13);
 

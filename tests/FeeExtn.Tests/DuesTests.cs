@@ -64,6 +64,14 @@ namespace FeeExtn.Tests
             Assert.False(page.Has("alertpopwindow"));
         }
 
+        // R25008's 2 Semester tuition without a fee amount can't be shown: the grid says why.
+        [Fact]
+        public void ADueThatCannotBeShownIsReported()
+        {
+            Db.Scalar("update FT_FeeAllot set FeeAmount = null where App_No = 1008 and FeeCategory = 2");
+            Assert.Equal("Object cannot be cast from DBNull to other types.", Go("R25008", "2 Semester").Text("lblalerterr"));
+        }
+
         // Each student has one 1 Semester allotment and the fine settings of one case (sample_data.sql).
         [Theory]
         [InlineData("R25003", 500)]            // common, type 1: once after the due date

@@ -9,7 +9,8 @@ namespace FeeExtn.Tests
 {
     // Jobs 4-7: the extension pop-up. Students 950-955 are the pop-up's own (sample_data.sql): 950 two
     // 1 Semester dues, 951 one already extended to +30 days, 952-954 one tuition due each (954 with a
-    // fine of 300), 955 tuition 20000 less 2000 with 3000 paid and an exam fee of 1500.
+    // fine of 300), 955 tuition 20000 less 2000 with 3000 paid and an exam fee of 1500, 958 the two dues
+    // of 950 with only the second extended to +30 days, 959 the two dues of 950.
     public class PopupTests
     {
         static string Day(int days) { return DateTime.Today.AddDays(days).ToString("dd/MM/yyyy"); }
@@ -121,6 +122,7 @@ namespace FeeExtn.Tests
         [InlineData(2, "txt_addconcess2=20000", "Please Enter the Amount1!", "txt_addconcess2=")]
         [InlineData(2, "txt_dueext1=+40;txt_dueext2=+50;txt_addconcess1=20000;save", "Please Enter all Amount!", "txt_addconcess1=20000")]
         [InlineData(2, "txt_dueext1=+40;txt_dueext2=+40;txt_addconcess1=5000;txt_addconcess2=15000;save", "Due Extention Should be greater than Due Amount!", "txt_dueext2=+40")]
+        [InlineData(1, "txt_dueext1=31-12-2040;txt_addconcess1=20000;save", "Index was outside the bounds of the array.", "txt_dueext1=31-12-2040")]
         public void DueDatesAndAmountsAreChecked(int n, string steps, string alert, string expect)
         {
             var page = Instalments("APP25951", n, 0);
@@ -132,6 +134,52 @@ namespace FeeExtn.Tests
             Assert.Equal(alert, Alert(page));
             Assert.Equal(value(expect.Split('=')[1]), Shown(page, 0, expect.Split('=')[0]));
             Assert.Equal("1", Db.Scalar("select count(*) from FeesDueExt where App_No = 951"));
+        }
+
+        [Fact]
+        public void TheDueDateOfARowIsCheckedAfterARowThatWasNeverExtended()
+        {
+            var page = Instalments("R25958", 1, 0, 1);
+            Type(page, 1, "txt_dueext1", Day(20));
+            Assert.Equal("Due Extention should be greater than Due Date!", Alert(page));
+            Assert.Equal(Day(30), Shown(page, 1, "txt_dueext1"));
+        }
+
+        [Fact]
+        public void EveryInstalmentAmountTakesDigitsAndTheDecimalPointOnly()
+        {
+            var page = Instalments("R25951", 10, 0);
+            for (int slot = 1; slot <= 10; slot++)
+                Assert.Matches("acFilter\\(\"[^\"]*_txt_addconcess" + slot + "_0\",3,\"\\.\"\\)", page.Html);
+        }
+
+        // Row 0 (20000) takes a concession of 1000 and two instalments, row 1 (4000) two instalments on the
+        // same dates; then both are saved again from the last of those dates (+40 days) with other amounts.
+        [Fact]
+        public void AConcessionWithInstalmentsIsDeductedOnceAndSavingAgainKeepsEachLedgersInstalments()
+        {
+            var page = Open("R25959", 0, 1);
+            Choose(page, "ConsOrFee", "cbcons");
+            Type(page, 0, "txt_addconcess", "1000");
+            page.Post(new Dictionary<string, string> { { "cb_datewithamnt", "on" } }, "cb_datewithamnt");
+            page.Post(new Dictionary<string, string> { { "txt_datewithamnt", "2" } }, button: "btnadddate");
+            Action<int, string[], string[]> save = (from, first, second) =>
+            {
+                foreach (var (row, amounts) in new[] { (0, first), (1, second) })
+                {
+                    Type(page, row, "txt_dueext1", Day(from));
+                    Type(page, row, "txt_addconcess1", amounts[0]);
+                    Type(page, row, "txt_dueext2", Day(from + 20));
+                    Type(page, row, "txt_addconcess2", amounts[1]);
+                }
+                page.Post(button: "btnsavepop");
+                Assert.Equal("Saved Successfully", Alert(page));
+            };
+            save(20, new[] { "10000", "9000" }, new[] { "2000", "2000" });
+            Assert.Equal("1000.00|19000.00|19000.00", Db.Scalar("select concat_ws('|', DeductAmout, TotalAmount, BalAmount) from FT_FeeAllot where App_No = 959 and LedgerFK = 11"));
+            save(40, new[] { "12000", "7000" }, new[] { "3000", "1000" });
+            Assert.Equal($"11 {Day(20)} 10000.00,11 {Day(40)} 12000.00,11 {Day(60)} 7000.00,12 {Day(20)} 2000.00,12 {Day(40)} 3000.00,12 {Day(60)} 1000.00",
+                Db.Scalar("select string_agg(concat_ws(' ', LedgerFK, to_char(ExtDueDate, 'DD/MM/YYYY'), ExtDueAmount), ',' order by LedgerFK, ExtDueDate) from FeesDueExt where App_No = 959"));
         }
 
         [Fact]
@@ -221,6 +269,14 @@ namespace FeeExtn.Tests
             Type(page, 0, "txtfeemat", "16000");
             Assert.Equal("Deduct FeeAmount/Balance Amount should be less than Total Fee Amount!", Alert(page));
             Assert.Equal("0|20000|18000|15000", row(0));
+
+            // Raised again, row 0 keeps its 3000 paid; a cleared concession counts as none.
+            Choose(page, "Fee", "cbfeeamtadd");
+            Type(page, 0, "txtfeemat", "1000");
+            Assert.Equal("1000|21000|19000|16000", row(0));
+            var cleared = Regex.Match(page.Html, "name=\"([^\"]*gridViewpop\\$\\w+\\$)txt_concess\"").Groups[1].Value;
+            page.Post(new Dictionary<string, string> { { cleared + "txt_concess", "" }, { cleared + "txtfeemat", "1500" } }, cleared + "txtfeemat");
+            Assert.Equal("1500|21500|21500|18500", row(0));
         }
     }
 }
