@@ -77,7 +77,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
 
        
     }
-    public string Hashtable()
+    public string GetGroupOrUserCodeColumn()
     {
         try
         {
@@ -101,7 +101,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
     {
 
         DataSet collegeld = new DataSet();
-        grouporusercode = Hashtable();
+        grouporusercode = GetGroupOrUserCodeColumn();
         collegeld.Clear();
         ddl_college.Items.Clear();
         cblavalcoll.Items.Clear();
@@ -335,7 +335,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         cbfeeamtadd.Enabled = true;
         cbfeeamtdecrs.Enabled = true;
         ddl_detre.Items.Clear();
-       grouporusercode = Hashtable();
+       grouporusercode = GetGroupOrUserCodeColumn();
         // grouporusercode is placed in the SQL as a column name, not a value. If the setting is
         // missing it is empty and the WHERE clause reads "where ='...'", so the query fails.
         sql = "select distinct master1 from fee_info where college_code='" + Convert.ToString(Session["InternalBarcode"]).Replace("'", "''") + "' and master1 in(select FeeCategory from FeeCategory where " + grouporusercode + "='" + Convert.ToString(Session["usercode"]).Replace("'", "''") + "')";
@@ -424,7 +424,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         concess_term_popup.Visible = false;
         cb_comreason.Checked = false;
         cb_comreason.Visible = false;
-        grouporusercode = Hashtable();
+        grouporusercode = GetGroupOrUserCodeColumn();
         // This uses the same column switch as sortfeeamt, so concessions are limited to the
         // current user's group or user code and to the session college.
         sql = "select ConsessionName,Consession_Head_ID from Consession_Master where " + grouporusercode + "='" + Convert.ToString(Session["Usercode"]).Replace("'", "''") + "' and college_code='" + Convert.ToString(Session["InternalBarcode"]).Replace("'", "''") + "'";
