@@ -20,16 +20,16 @@ public partial class Student_FeeExtn : System.Web.UI.Page
             DateTime txt_dueext5Date = new DateTime();
             int rowIndex = rowIndxClicked();
             int j = 0;
-            foreach (GridViewRow GridView1_Row in gridViewpop.Rows)
+            foreach (GridViewRow row1 in gridViewpop.Rows)
             {
 
                 if (rowIndex == j)
                 {
-                    TextBox txt_dueext4 = (TextBox)GridView1_Row.Cells[16].FindControl("txt_dueext4");
+                    TextBox txt_dueext4 = (TextBox)row1.Cells[16].FindControl("txt_dueext4");
                     string txt_dueext4Datestr = txt_dueext4.Text;
                     duespl = txt_dueext4Datestr.Split('/');
                     txt_dueext4Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
-                    TextBox txt_dueext5 = (TextBox)GridView1_Row.Cells[18].FindControl("txt_dueext5");
+                    TextBox txt_dueext5 = (TextBox)row1.Cells[18].FindControl("txt_dueext5");
                     string txt_dueext5Datestr = txt_dueext5.Text;
                     duespl = txt_dueext5Datestr.Split('/');
                     txt_dueext5Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
@@ -67,29 +67,29 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         {
 
 
-            DateTime txt_dueext4Date;
-            DateTime txt_dueext5Date = new DateTime();
+            DateTime txt_dueext5Date;
+            DateTime txt_dueext6Date = new DateTime();
             int rowIndex = rowIndxClicked();
             int j = 0;
-            foreach (GridViewRow GridView1_Row in gridViewpop.Rows)
+            foreach (GridViewRow row1 in gridViewpop.Rows)
             {
 
                 if (rowIndex == j)
                 {
-                    TextBox txt_dueext4 = (TextBox)GridView1_Row.Cells[18].FindControl("txt_dueext5");
-                    string txt_dueext4Datestr = txt_dueext4.Text;
-                    duespl = txt_dueext4Datestr.Split('/');
-                    txt_dueext4Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
-                    TextBox txt_dueext5 = (TextBox)GridView1_Row.Cells[20].FindControl("txt_dueext6");
+                    TextBox txt_dueext5 = (TextBox)row1.Cells[18].FindControl("txt_dueext5");
                     string txt_dueext5Datestr = txt_dueext5.Text;
                     duespl = txt_dueext5Datestr.Split('/');
                     txt_dueext5Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext6 = (TextBox)row1.Cells[20].FindControl("txt_dueext6");
+                    string txt_dueext6Datestr = txt_dueext6.Text;
+                    duespl = txt_dueext6Datestr.Split('/');
+                    txt_dueext6Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
 
 
-                    if (txt_dueext4Date > txt_dueext5Date)
+                    if (txt_dueext5Date > txt_dueext6Date)
                     {
 
-                        txt_dueext5.Text = txt_dueext4Datestr;
+                        txt_dueext6.Text = txt_dueext5Datestr;
                         alertpopwindow.Visible = true;
                         lblalerterr.Visible = true;
                         lblalerterr.Text = "The Due6 should be greater than the Due5!";
@@ -97,7 +97,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     else
                     {
 
-                        txt_dueext5.Text = txt_dueext5Datestr;
+                        txt_dueext6.Text = txt_dueext6Datestr;
                         return;
                     }
                 }
@@ -118,29 +118,29 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         {
 
 
-            DateTime txt_dueext4Date;
-            DateTime txt_dueext5Date = new DateTime();
+            DateTime txt_dueext6Date;
+            DateTime txt_dueext7Date = new DateTime();
             int rowIndex = rowIndxClicked();
             int j = 0;
-            foreach (GridViewRow GridView1_Row in gridViewpop.Rows)
+            foreach (GridViewRow row1 in gridViewpop.Rows)
             {
 
                 if (rowIndex == j)
                 {
-                    TextBox txt_dueext4 = (TextBox)GridView1_Row.Cells[20].FindControl("txt_dueext6");
-                    string txt_dueext4Datestr = txt_dueext4.Text;
-                    duespl = txt_dueext4Datestr.Split('/');
-                    txt_dueext4Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
-                    TextBox txt_dueext5 = (TextBox)GridView1_Row.Cells[22].FindControl("txt_dueext7");
-                    string txt_dueext5Datestr = txt_dueext5.Text;
-                    duespl = txt_dueext5Datestr.Split('/');
-                    txt_dueext5Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext6 = (TextBox)row1.Cells[20].FindControl("txt_dueext6");
+                    string txt_dueext6Datestr = txt_dueext6.Text;
+                    duespl = txt_dueext6Datestr.Split('/');
+                    txt_dueext6Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext7 = (TextBox)row1.Cells[22].FindControl("txt_dueext7");
+                    string txt_dueext7Datestr = txt_dueext7.Text;
+                    duespl = txt_dueext7Datestr.Split('/');
+                    txt_dueext7Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
 
 
-                    if (txt_dueext4Date > txt_dueext5Date)
+                    if (txt_dueext6Date > txt_dueext7Date)
                     {
 
-                        txt_dueext5.Text = txt_dueext4Datestr;
+                        txt_dueext7.Text = txt_dueext6Datestr;
                         alertpopwindow.Visible = true;
                         lblalerterr.Visible = true;
                         lblalerterr.Text = "The Due7 should be greater than the Due6!";
@@ -148,7 +148,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     else
                     {
 
-                        txt_dueext5.Text = txt_dueext5Datestr;
+                        txt_dueext7.Text = txt_dueext7Datestr;
                         return;
                     }
                 }
@@ -168,29 +168,29 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         {
 
 
-            DateTime txt_dueext4Date;
-            DateTime txt_dueext5Date = new DateTime();
+            DateTime txt_dueext7Date;
+            DateTime txt_dueext8Date = new DateTime();
             int rowIndex = rowIndxClicked();
             int j = 0;
-            foreach (GridViewRow GridView1_Row in gridViewpop.Rows)
+            foreach (GridViewRow row1 in gridViewpop.Rows)
             {
 
                 if (rowIndex == j)
                 {
-                    TextBox txt_dueext4 = (TextBox)GridView1_Row.Cells[22].FindControl("txt_dueext7");
-                    string txt_dueext4Datestr = txt_dueext4.Text;
-                    duespl = txt_dueext4Datestr.Split('/');
-                    txt_dueext4Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
-                    TextBox txt_dueext5 = (TextBox)GridView1_Row.Cells[24].FindControl("txt_dueext8");
-                    string txt_dueext5Datestr = txt_dueext5.Text;
-                    duespl = txt_dueext5Datestr.Split('/');
-                    txt_dueext5Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext7 = (TextBox)row1.Cells[22].FindControl("txt_dueext7");
+                    string txt_dueext7Datestr = txt_dueext7.Text;
+                    duespl = txt_dueext7Datestr.Split('/');
+                    txt_dueext7Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext8 = (TextBox)row1.Cells[24].FindControl("txt_dueext8");
+                    string txt_dueext8Datestr = txt_dueext8.Text;
+                    duespl = txt_dueext8Datestr.Split('/');
+                    txt_dueext8Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
 
 
-                    if (txt_dueext4Date > txt_dueext5Date)
+                    if (txt_dueext7Date > txt_dueext8Date)
                     {
 
-                        txt_dueext5.Text = txt_dueext4Datestr;
+                        txt_dueext8.Text = txt_dueext7Datestr;
                         alertpopwindow.Visible = true;
                         lblalerterr.Visible = true;
                         lblalerterr.Text = "The Due8 should be greater than the Due7!";
@@ -198,7 +198,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     else
                     {
 
-                        txt_dueext5.Text = txt_dueext5Datestr;
+                        txt_dueext8.Text = txt_dueext8Datestr;
                         return;
                     }
                 }
@@ -218,29 +218,29 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         {
 
 
-            DateTime txt_dueext4Date;
-            DateTime txt_dueext5Date = new DateTime();
+            DateTime txt_dueext8Date;
+            DateTime txt_dueext9Date = new DateTime();
             int rowIndex = rowIndxClicked();
             int j = 0;
-            foreach (GridViewRow GridView1_Row in gridViewpop.Rows)
+            foreach (GridViewRow row1 in gridViewpop.Rows)
             {
 
                 if (rowIndex == j)
                 {
-                    TextBox txt_dueext4 = (TextBox)GridView1_Row.Cells[24].FindControl("txt_dueext8");
-                    string txt_dueext4Datestr = txt_dueext4.Text;
-                    duespl = txt_dueext4Datestr.Split('/');
-                    txt_dueext4Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
-                    TextBox txt_dueext5 = (TextBox)GridView1_Row.Cells[26].FindControl("txt_dueext9");
-                    string txt_dueext5Datestr = txt_dueext5.Text;
-                    duespl = txt_dueext5Datestr.Split('/');
-                    txt_dueext5Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext8 = (TextBox)row1.Cells[24].FindControl("txt_dueext8");
+                    string txt_dueext8Datestr = txt_dueext8.Text;
+                    duespl = txt_dueext8Datestr.Split('/');
+                    txt_dueext8Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext9 = (TextBox)row1.Cells[26].FindControl("txt_dueext9");
+                    string txt_dueext9Datestr = txt_dueext9.Text;
+                    duespl = txt_dueext9Datestr.Split('/');
+                    txt_dueext9Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
 
 
-                    if (txt_dueext4Date > txt_dueext5Date)
+                    if (txt_dueext8Date > txt_dueext9Date)
                     {
 
-                        txt_dueext5.Text = txt_dueext4Datestr;
+                        txt_dueext9.Text = txt_dueext8Datestr;
                         alertpopwindow.Visible = true;
                         lblalerterr.Visible = true;
                         lblalerterr.Text = "The Due9 should be greater than the Due8!";
@@ -248,7 +248,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     else
                     {
 
-                        txt_dueext5.Text = txt_dueext5Datestr;
+                        txt_dueext9.Text = txt_dueext9Datestr;
                         return;
                     }
                 }
@@ -268,29 +268,29 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         {
 
 
-            DateTime txt_dueext4Date;
-            DateTime txt_dueext5Date = new DateTime();
+            DateTime txt_dueext9Date;
+            DateTime txt_dueext10Date = new DateTime();
             int rowIndex = rowIndxClicked();
             int j = 0;
-            foreach (GridViewRow GridView1_Row in gridViewpop.Rows)
+            foreach (GridViewRow row1 in gridViewpop.Rows)
             {
 
                 if (rowIndex == j)
                 {
-                    TextBox txt_dueext4 = (TextBox)GridView1_Row.Cells[26].FindControl("txt_dueext9");
-                    string txt_dueext4Datestr = txt_dueext4.Text;
-                    duespl = txt_dueext4Datestr.Split('/');
-                    txt_dueext4Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
-                    TextBox txt_dueext5 = (TextBox)GridView1_Row.Cells[28].FindControl("txt_dueext10");
-                    string txt_dueext5Datestr = txt_dueext5.Text;
-                    duespl = txt_dueext5Datestr.Split('/');
-                    txt_dueext5Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext9 = (TextBox)row1.Cells[26].FindControl("txt_dueext9");
+                    string txt_dueext9Datestr = txt_dueext9.Text;
+                    duespl = txt_dueext9Datestr.Split('/');
+                    txt_dueext9Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
+                    TextBox txt_dueext10 = (TextBox)row1.Cells[28].FindControl("txt_dueext10");
+                    string txt_dueext10Datestr = txt_dueext10.Text;
+                    duespl = txt_dueext10Datestr.Split('/');
+                    txt_dueext10Date = Convert.ToDateTime(duespl[1] + '/' + duespl[0] + "/" + duespl[2]);
 
 
-                    if (txt_dueext4Date > txt_dueext5Date)
+                    if (txt_dueext9Date > txt_dueext10Date)
                     {
 
-                        txt_dueext5.Text = txt_dueext4Datestr;
+                        txt_dueext10.Text = txt_dueext9Datestr;
                         alertpopwindow.Visible = true;
                         lblalerterr.Visible = true;
                         lblalerterr.Text = "The Due10 should be greater than the Due9!";
@@ -298,7 +298,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     else
                     {
 
-                        txt_dueext5.Text = txt_dueext5Datestr;
+                        txt_dueext10.Text = txt_dueext10Datestr;
                         return;
                     }
                 }
