@@ -9,9 +9,9 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
             for (int h = 0; h < cbl_sem.Items.Count; h++) {
                 if (cbl_sem.Items[h].Selected) {
                     if (selectedSemesters.Trim() == "") {
-                        selectedSemesters = (cbl_sem.Items[h].Value.ToString() ?? "").Replace("'", "''");
+                        selectedSemesters = cbl_sem.Items[h].Value.Replace("'", "''");
                     } else {
-                        selectedSemesters = selectedSemesters + "','" + cbl_sem.Items[h].Value.ToString().Replace("'", "''");
+                        selectedSemesters = selectedSemesters + "','" + cbl_sem.Items[h].Value.Replace("'", "''");
                     }
                 }
             }
@@ -21,7 +21,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                 if (appNo != null) {
                     appNo = appNo.Replace("'", "''");
                 }
-                string finYear = System.Convert.ToString(ddlfinyear.SelectedValue).Replace("'", "''");
+                string finYear = ddlfinyear.SelectedValue.Replace("'", "''");
                 if (appNo != "" && appNo != "0") {
                     query = " select HeaderPK,HeaderName,LedgerPK,LedgerName,LedgerFK,f.HeaderFK,AllotDate,FeeCategory,PayMode,FeeAmount,isnull(DeductAmout,'0') as DeductAmout,DeductReason,TotalAmount,RefundAmount,PaidAmount,BalAmount,FromGovtAmt,convert(varchar(10),DueDate,103) as DueDate,FineAmount,convert(varchar(10),PayStartDate,103) as  PayStartDate,app_no,finyearfk from FM_HeaderMaster m,FM_LedgerMaster l,FT_FeeAllot f where m.HeaderPK = l.HeaderFK and LedgerName not in ('cash','Income & Expenditure','Income','Expenditure') and m.HeaderPK=f.HeaderFK and l.LedgerPK=f.LedgerFK and App_No ='" + appNo + "' and m.CollegeCode='" + collegecode1 + "' and FeeCategory in('" + selectedSemesters + "') and f.finyearfk in('" + finYear + "')";
                     if (!cb_showall.Checked) {
@@ -72,11 +72,11 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                 sheet.Cells[row, 0].Text = System.Convert.ToString(rowIndex + 1);
                                 sheet.Rows[row].BackColor = System.Drawing.Color.LightGreen;
                                 sheet.Cells[row, 1].CellType = checkBoxCell;
-                                sheet.Cells[row, 2].Text = System.Convert.ToString(semesterText);
+                                sheet.Cells[row, 2].Text = semesterText;
                                 sheet.Cells[row, 2].Tag = feeCategory;
                                 sheet.Cells[row, 3].Text = System.Convert.ToString(allot["HeaderName"]);
-                                sheet.Cells[row, 3].Tag = System.Convert.ToString(allot["HeaderFK"]);
-                                sheet.Cells[row, 3].Note = System.Convert.ToString(allot["LedgerFK"]);
+                                sheet.Cells[row, 3].Tag = headerFk;
+                                sheet.Cells[row, 3].Note = ledgerFk;
                                 sheet.Cells[row, 4].Text = System.Convert.ToString(allot["LedgerName"]);
                                 sheet.Cells[row, 4].Tag = System.Convert.ToString(allot["LedgerPk"]);
                                 sheet.Cells[row, 5].Text = System.Convert.ToString(System.Math.Round(System.Convert.ToDouble(allot["FeeAmount"]), 0));
@@ -91,7 +91,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                 }
                                 sheet.Cells[row, 9].Text = System.Convert.ToString(System.Math.Round(System.Convert.ToDouble(allot["BalAmount"]), 0));
                                 double balanceAmount = System.Convert.ToDouble(allot["BalAmount"]);
-                                for (int col = 0; col < 10; col++) {
+                                for (int col = 0; col < headers.Length; col++) {
                                     sheet.Cells[row, col].HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
                                     sheet.Cells[row, col].Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                                     sheet.Cells[row, col].Font.Name = "Book Antiqua";
@@ -130,10 +130,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                 if (!categoryNames.ContainsKey(feeCategory)) {
                                     categoryNames.Add(feeCategory, semesterText);
                                 }
-                                bool hasBalance = false;
-                                if (balanceAmount != 0d) {
-                                    hasBalance = true;
-                                }
+                                bool hasBalance = balanceAmount != 0d;
                                 currentDate = System.DateTime.Now.ToString("dd/MM/yyyy");
 
                                 if (hasBalance) {
@@ -149,7 +146,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                                 string[] dateParts = currentDate.Split('/');
                                                 string todayText = dateParts[1] + "/" + dateParts[0] + "/" + dateParts[2];
                                                 double paidAfterDue = 0d;
-                                                double.TryParse(System.Convert.ToString(dataAccess.GetFunction("select sum(debit) as debit from ft_findailytransaction where App_No='" + appNo + "' and headerfk='" + headerFk + "' and ledgerfk='" + ledgerFk + "' and feecategory in ('" + feeCategory + "') and transdate>'" + dueDate + "'")), out paidAfterDue);
+                                                double.TryParse(dataAccess.GetFunction("select sum(debit) as debit from ft_findailytransaction where App_No='" + appNo + "' and headerfk='" + headerFk + "' and ledgerfk='" + ledgerFk + "' and feecategory in ('" + feeCategory + "') and transdate>'" + dueDate + "'"), out paidAfterDue);
                                                 System.DateTime today = System.Convert.ToDateTime(todayText);
                                                 System.DateTime extendedDue = dueDate;
                                                 string extendedDueQuery = "select  max(ExtDueDate) as DueDate from FeesDueExt where App_No='" + appNo + "' and  FeeCategory='" + feeCategory + "' and HeaderFK='" + headerFk + "' and LedgerFK='" + ledgerFk + "'";
@@ -218,7 +215,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                                 string[] dateParts = currentDate.Split('/');
                                                 string todayText = dateParts[1] + "/" + dateParts[0] + "/" + dateParts[2];
                                                 double paidAfterDue = 0d;
-                                                double.TryParse(System.Convert.ToString(dataAccess.GetFunction("select sum(debit) as debit from ft_findailytransaction where App_No='" + appNo + "' and headerfk='" + headerFk + "' and ledgerfk='" + ledgerFk + "' and feecategory in ('" + feeCategory + "') and transdate>'" + dueDate + "'")), out paidAfterDue);
+                                                double.TryParse(dataAccess.GetFunction("select sum(debit) as debit from ft_findailytransaction where App_No='" + appNo + "' and headerfk='" + headerFk + "' and ledgerfk='" + ledgerFk + "' and feecategory in ('" + feeCategory + "') and transdate>'" + dueDate + "'"), out paidAfterDue);
                                                 System.DateTime today = System.Convert.ToDateTime(todayText);
                                                 System.DateTime extendedDue = dueDate;
                                                 string extendedDueQuery = "select  max(ExtDueDate) as DueDate from FeesDueExt where App_No='" + appNo + "' and  FeeCategory='" + feeCategory + "' and HeaderFK='" + headerFk + "' and LedgerFK='" + ledgerFk + "'";
@@ -297,7 +294,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                                 string[] dateParts = currentDate.Split('/');
                                                 string todayText = dateParts[1] + "/" + dateParts[0] + "/" + dateParts[2];
                                                 double paidAfterDue = 0d;
-                                                double.TryParse(System.Convert.ToString(dataAccess.GetFunction("select sum(debit) as debit from ft_findailytransaction where App_No='" + appNo + "' and headerfk='" + headerFk + "' and ledgerfk='" + ledgerFk + "' and feecategory in ('" + feeCategory + "') and transdate>'" + dueDate + "'")), out paidAfterDue);
+                                                double.TryParse(dataAccess.GetFunction("select sum(debit) as debit from ft_findailytransaction where App_No='" + appNo + "' and headerfk='" + headerFk + "' and ledgerfk='" + ledgerFk + "' and feecategory in ('" + feeCategory + "') and transdate>'" + dueDate + "'"), out paidAfterDue);
                                                 System.DateTime today = System.Convert.ToDateTime(todayText);
                                                 System.DateTime extendedDue = dueDate;
                                                 string extendedDueQuery = "select  max(ExtDueDate) as DueDate from FeesDueExt where App_No='" + appNo + "' and  FeeCategory='" + feeCategory + "' and HeaderFK='" + headerFk + "' and LedgerFK='" + ledgerFk + "'";
@@ -379,7 +376,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                                 fineAmount = fineEntry.Value;
                                                 string entryCategory = fineEntry.Key.Split(',')[0];
                                                 if (categoryNames.ContainsKey(entryCategory)) {
-                                                    categoryName = System.Convert.ToString(categoryNames[entryCategory]);
+                                                    categoryName = categoryNames[entryCategory];
                                                 }
                                                 string editedAmount = dataAccess.GetFunction("select amount from ft_fineedit where headerfk='" + headerFk + "' and ledgerfk='" + ledgerFk + "' and feecategory='" + allotCategory + "' and app_no='" + appNo + "'");
                                                 if (editedAmount != "" && editedAmount != "0") {
@@ -392,11 +389,11 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                                 sheet.Cells[fineSheetRow, 1].CellType = checkBoxCell;
                                                 sheet.Cells[fineSheetRow, 2].Text = "FINE-" + categoryName;
                                                 sheet.Cells[fineSheetRow, 2].Tag = "FINE," + fineTag;
-                                                sheet.Cells[fineSheetRow, 3].Text = System.Convert.ToString(fineHeaderName);
-                                                sheet.Cells[fineSheetRow, 3].Tag = System.Convert.ToString(fineHeaderPk);
-                                                sheet.Cells[fineSheetRow, 3].Note = System.Convert.ToString(fineLedgerPk);
-                                                sheet.Cells[fineSheetRow, 4].Text = System.Convert.ToString(fineLedgerName);
-                                                sheet.Cells[fineSheetRow, 4].Tag = System.Convert.ToString(fineLedgerPk);
+                                                sheet.Cells[fineSheetRow, 3].Text = fineHeaderName;
+                                                sheet.Cells[fineSheetRow, 3].Tag = fineHeaderPk;
+                                                sheet.Cells[fineSheetRow, 3].Note = fineLedgerPk;
+                                                sheet.Cells[fineSheetRow, 4].Text = fineLedgerName;
+                                                sheet.Cells[fineSheetRow, 4].Tag = fineLedgerPk;
                                                 sheet.Cells[fineSheetRow, 5].Text = System.Convert.ToString(System.Math.Round(fineAmount, 0));
                                                 sheet.Cells[fineSheetRow, 5].Note = rowAppNo;
                                                 sheet.Cells[fineSheetRow, 6].Text = "0";
@@ -404,7 +401,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page, System.Web.SessionSta
                                                 sheet.Cells[fineSheetRow, 7].Text = System.Convert.ToString(System.Math.Round(fineAmount, 0));
                                                 sheet.Cells[fineSheetRow, 8].Text = "0.00";
                                                 sheet.Cells[fineSheetRow, 9].Text = System.Convert.ToString(System.Math.Round(fineAmount, 0));
-                                                for (int col = 0; col < 10; col++) {
+                                                for (int col = 0; col < headers.Length; col++) {
                                                     sheet.Cells[fineSheetRow, col].HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
                                                     sheet.Cells[fineSheetRow, col].Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
                                                     sheet.Cells[fineSheetRow, col].Font.Name = "Book Antiqua";

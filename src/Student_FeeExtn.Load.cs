@@ -156,7 +156,6 @@ public partial class Student_FeeExtn : System.Web.UI.Page
     {
         try
         {
-            Hashtable has = new Hashtable();
             string stream = lbldegree.Text;
             // The label's current text is used as the settings key. On first load that is the
             // markup text, and the label is replaced by the configured name. A missing row or a
@@ -279,7 +278,6 @@ public partial class Student_FeeExtn : System.Web.UI.Page
     {
         string rptname = "";
         string degree = "";
-        string batyr = "";
 
         for (int i = 0; i < gridCollegeDetail.Rows.Count; i++)
         {

@@ -28,15 +28,10 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                 {
                     foreach (GridViewRow row in gridViewpop.Rows)
                     {
-                        Label lbl_headfk = (Label)row.Cells[2].FindControl("lbl_hdridpop");
-                        Label lbl_lgfk = (Label)row.Cells[3].FindControl("lbl_lgrid");
-                        Label lbl_feename = (Label)row.Cells[1].FindControl("lbl_feecode");
-
                         TextBox txt_addcon1 = new TextBox();
                         txt_addcon1.ID = "txt_addconcess";
                         string addcon1 = txt_addcon1.ID;
                         string divname = "";
-                        TextBox txt_dueext1 = new TextBox();
                         TextBox txt_dueext = new TextBox();
                         txt_dueext.ID = "txt_dueext";
                         string dueext1 = txt_dueext.ID;
@@ -47,7 +42,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                         string[] split = new string[2];
                         DateTime dt1 = System.DateTime.Now;
                         DateTime dt2 = System.DateTime.Now;
-                        string txtlog = Convert.ToString(txt_datewithamnt.Text);
+                        string txtlog = txt_datewithamnt.Text;
                         int logcount = 0;
                         if (txtlog.Trim() != "")
                         {
@@ -73,7 +68,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             txt_dueext2 = (TextBox)row.Cells[colcontin].FindControl(divedtname);
                             if (txt_dueext2.Text.Trim() != "")
                             {
-                                string dt1str = Convert.ToString(txt_dueext2.Text);
+                                string dt1str = txt_dueext2.Text;
                                 split = dt1str.Split('/');
                                 dt1 = Convert.ToDateTime(split[1] + "/" + split[0] + "/" + split[2]);
                             }
@@ -81,7 +76,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             txt_dueduedate1 = (TextBox)row.Cells[colcontin].FindControl(divedtname1);
                             if (txt_dueduedate1.Text.Trim() != "")
                             {
-                                string dt2str = Convert.ToString(txt_dueduedate1.Text);
+                                string dt2str = txt_dueduedate1.Text;
                                 split = dt2str.Split('/');
                                 dt2 = Convert.ToDateTime(split[1] + "/" + split[0] + "/" + split[2]);
                             }
@@ -109,12 +104,11 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                 {
                     string inscommand = "";
                     int totalExtCount = 0;
-                    Label lb_totamnt = new Label();
                     string[] split = new string[2];
                     DateTime dt1 = System.DateTime.Now;
                     DateTime dt2 = System.DateTime.Now;
                     string appnofee = "";
-                    string rlnorg = Convert.ToString(txt_rerollno.Text).Replace("'", "''");
+                    string rlnorg = txt_rerollno.Text.Replace("'", "''");
                     if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) != 3)
                     {
                         if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) == 0)
@@ -164,7 +158,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                         TextBox txt_addcon4 = new TextBox();
                         foreach (GridViewRow row in gridViewpop.Rows)
                         {
-                            string txtlog = Convert.ToString(txt_datewithamnt.Text);
+                            string txtlog = txt_datewithamnt.Text;
                             int logcount = 0;
                             if (txtlog.Trim() != "")
                             {
@@ -181,7 +175,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                 if (txt_dueext5.Text.Trim() != "")
                                 {
 
-                                    string dt1str = Convert.ToString(txt_dueext5.Text);
+                                    string dt1str = txt_dueext5.Text;
                                     split = dt1str.Split('/');
                                     dt1 = Convert.ToDateTime(split[1] + "/" + split[0] + "/" + split[2]);
                                 }
@@ -202,14 +196,14 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                     dud1 = "0.00";
                                 }
 
-                                string duedate = "Select distinct DueDate from FeesDueExt where App_No='" + appnofee + "' and HeaderFK='" + lbl_headfk.Text.ToString() + "' and LedgerFK='" + lbl_lgfk.Text.ToString() + "' and FeeCategory='" + lbl_feename.Text.ToString() + "'";
+                                string duedate = "Select distinct DueDate from FeesDueExt where App_No='" + appnofee + "' and HeaderFK='" + lbl_headfk.Text + "' and LedgerFK='" + lbl_lgfk.Text + "' and FeeCategory='" + lbl_feename.Text + "'";
                                 dataSet.Clear();
                                 dataSet = dataAccess.select_method_wo_parameter(duedate, "Text");
                                 if (dataSet.Tables.Count > 0)
                                 {
                                     if (dataSet.Tables[0].Rows.Count > 0)
                                     {
-                                        string dudate = "Select top 1 ExtDueDate from FeesDueExt where App_No='" + appnofee + "' and HeaderFK='" + lbl_headfk.Text.ToString() + "' and LedgerFK='" + lbl_lgfk.Text.ToString() + "' and FeeCategory='" + lbl_feename.Text.ToString() + "' order by ExtDueDate desc";
+                                        string dudate = "Select top 1 ExtDueDate from FeesDueExt where App_No='" + appnofee + "' and HeaderFK='" + lbl_headfk.Text + "' and LedgerFK='" + lbl_lgfk.Text + "' and FeeCategory='" + lbl_feename.Text + "' order by ExtDueDate desc";
                                         string duedate1 = dataAccess.GetFunction(dudate);
                                         if (duedate1.Trim() != "" && duedate1.Trim() != "0")
                                         {
@@ -223,7 +217,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                     }
                                     else
                                     {
-                                        string date = "SELECT distinct DueDate FROM  FM_FineMaster where DegreeCode = '" + ViewState["degid"].ToString() + "' AND FeeCatgory = '" + lbl_feename.Text.ToString() + "' AND HeaderFK = '" + lbl_headfk.Text.ToString() + "' AND LedgerFK = '" + lbl_lgfk.Text.ToString() + "'";
+                                        string date = "SELECT distinct DueDate FROM  FM_FineMaster where DegreeCode = '" + ViewState["degid"].ToString() + "' AND FeeCatgory = '" + lbl_feename.Text + "' AND HeaderFK = '" + lbl_headfk.Text + "' AND LedgerFK = '" + lbl_lgfk.Text + "'";
                                         string duedate2 = dataAccess.GetFunction(date);
                                         if (duedate2.Trim() != "" && duedate2.Trim() != "0")
                                         {
@@ -290,7 +284,6 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                     double balanceAmt = Convert.ToDouble(lb_bal.Text);
                     DropDownList ddl_list = (DropDownList)row.Cells[30].FindControl("ddl_reason");
                     TextBox txt_con = (TextBox)row.Cells[6].FindControl("txt_concess");
-                    Label lb_deam = (Label)row.Cells[8].FindControl("tmpconsamt");
                     Label lb_totamnt = (Label)row.Cells[10].FindControl("lbl_tot");
                     Label lbl_fee = (Label)row.Cells[4].FindControl("lbl_fee");
                     TextBox txt_feemat = (TextBox)row.Cells[5].FindControl("txtfeemat");

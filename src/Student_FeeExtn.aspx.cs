@@ -76,11 +76,11 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                         double baltot = 0;
                         double total = 0;
                         double totscon = 0;
-                        double.TryParse(System.Convert.ToString(lbl_fee.Text), out feeammt);
-                        double.TryParse(System.Convert.ToString(txt_concess.Text), out tmpcon);
-                        double.TryParse(System.Convert.ToString(txt_addconcess.Text), out consamt);
-                        double.TryParse(System.Convert.ToString(lbl_consamt.Text), out empcon);
-                        double.TryParse(System.Convert.ToString(lbl_bal.Text), out baltot);
+                        double.TryParse(lbl_fee.Text, out feeammt);
+                        double.TryParse(txt_concess.Text, out tmpcon);
+                        double.TryParse(txt_addconcess.Text, out consamt);
+                        double.TryParse(lbl_consamt.Text, out empcon);
+                        double.TryParse(lbl_bal.Text, out baltot);
                         if (cb_concesstbl.Checked)
                         {
                             (row1.Cells[9].FindControl("tmpconsamt") as Label).Text = Convert.ToString(consamt);
@@ -247,7 +247,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         {
             string appno = "";
             double feetot = 0;
-            string rel_no = Convert.ToString(txt_rerollno.Text).Trim().Replace("'", "''");
+            string rel_no = txt_rerollno.Text.Trim().Replace("'", "''");
             if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) != 3)
             {
                 if (Convert.ToInt32(rbl_rollno.SelectedItem.Value) == 0)
@@ -295,7 +295,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                         {
                             //for fee amount add
                             double paidammt = 0;
-                            double.TryParse(System.Convert.ToString(tmpfeeamt.Text), out paidammt);
+                            double.TryParse(tmpfeeamt.Text, out paidammt);
                             double concess = 0;
                             double.TryParse(txt_concess.Text, out concess);
                             double dducamt = 0;
@@ -303,7 +303,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             // What is already paid stays paid: the row's total less its balance.
                             double paid = Convert.ToDouble(lbl_tot.Text) - Convert.ToDouble(lbl_bal.Text);
                             dducamt = Convert.ToDouble(lbl_fee.Text) + Convert.ToDouble(txtfeemat.Text) - paidammt;
-                            (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = Convert.ToString(txtfeemat.Text);
+                            (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = txtfeemat.Text;
                             if ((txtfeemat.Text != "0.00") && (txtfeemat.Text != "") && (Convert.ToDouble(lbl_fee.Text) != 0))
                             {
                                 if (dducamt > 0)
@@ -331,7 +331,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             double paidammt = 0;
                             double.TryParse(paidamt, out paidammt);
                             double empfee = 0;
-                            double.TryParse(System.Convert.ToString(tmpfeeamt.Text), out empfee);
+                            double.TryParse(tmpfeeamt.Text, out empfee);
                             double concess = 0;
                             double.TryParse(txt_concess.Text, out concess);
                             double tmpbal = Convert.ToDouble(lbl_fee.Text);
@@ -351,7 +351,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                     usefee = usefee + empfee;
                                     if (usefee >= tmpamt)
                                     {
-                                        lblfeeamt.Text = Convert.ToString(txtfeemat.Text);
+                                        lblfeeamt.Text = txtfeemat.Text;
                                         lbl_fee.Text = Convert.ToString(feeamt);
                                         total = feeamt - concess;
                                         if (total > 0)

@@ -92,7 +92,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.GridView __BuildControlgridViewpop() {
             global::System.Web.UI.WebControls.GridView @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.GridView();
-            this.@gridViewpop = @__ctrl;
+            this.gridViewpop = @__ctrl;
             // The theme's stylesheet skin is applied first, so the properties set below override
             // it rather than being overridden.
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -122,7 +122,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivpopup() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@divpopup = @__ctrl;
+            this.divpopup = @__ctrl;
             @__ctrl.ID = "divpopup";
             @__ctrl.Attributes["style"] = "border-radius: 10px; border: 1px solid Gray;\r\n" +
 "                                    height: 250px; overflow: auto; width: 850px;";
@@ -148,7 +148,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button __BuildControlbtnsavepop() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.@btnsavepop = @__ctrl;
+            this.btnsavepop = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnsavepop";
             @__ctrl.Text = "Save";
@@ -162,7 +162,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button __BuildControlbtnextpop() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.@btnextpop = @__ctrl;
+            this.btnextpop = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnextpop";
             @__ctrl.Text = "Exit";
@@ -181,7 +181,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpopfine() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@popfine = @__ctrl;
+            this.popfine = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "popfine";
             @__ctrl.Visible = false;
@@ -338,7 +338,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Label __BuildControllbl_addreason() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
-            this.@lbl_addreason = @__ctrl;
+            this.lbl_addreason = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_addreason";
             @__ctrl.Font.Bold = true;
@@ -354,7 +354,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.TextBox __BuildControltxt_addreason() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
-            this.@txt_addreason = @__ctrl;
+            this.txt_addreason = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_addreason";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -367,7 +367,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button __BuildControlbtn_addreason() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.@btn_addreason = @__ctrl;
+            this.btn_addreason = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_addreason";
             @__ctrl.Text = "Add";
@@ -383,7 +383,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button __BuildControlbtn_exitreason() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.@btn_exitreason = @__ctrl;
+            this.btn_exitreason = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btn_exitreason";
             @__ctrl.Text = "Exit";
@@ -403,7 +403,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Label __BuildControllblerror() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
-            this.@lblerror = @__ctrl;
+            this.lblerror = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblerror";
             @__ctrl.Visible = false;
@@ -420,7 +420,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpanel_addreason() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@panel_addreason = @__ctrl;
+            this.panel_addreason = @__ctrl;
             @__ctrl.ID = "panel_addreason";
             @__ctrl.Visible = false;
             @__ctrl.Attributes["class"] = "table";
@@ -479,7 +479,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlplusdiv() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@plusdiv = @__ctrl;
+            this.plusdiv = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "plusdiv";
             @__ctrl.Visible = false;
@@ -504,7 +504,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Label __BuildControllblconfirm() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
-            this.@lblconfirm = @__ctrl;
+            this.lblconfirm = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblconfirm";
             @__ctrl.Text = "";
@@ -522,7 +522,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button __BuildControlbtnyes() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.@btnyes = @__ctrl;
+            this.btnyes = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnyes";
             @__ctrl.CssClass = " textbox textbox1 btn2 comm";
@@ -537,7 +537,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button __BuildControlbtnno() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.@btnno = @__ctrl;
+            this.btnno = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnno";
             @__ctrl.CssClass = " textbox textbox1 btn2 comm";
@@ -556,7 +556,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv4() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@Div4 = @__ctrl;
+            this.Div4 = @__ctrl;
             @__ctrl.ID = "Div4";
             @__ctrl.Attributes["class"] = "table";
             @__ctrl.Attributes["style"] = "background-color: White; height: 120px;\r\n" +
@@ -594,7 +594,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlimgDiv1() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@imgDiv1 = @__ctrl;
+            this.imgDiv1 = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "imgDiv1";
             @__ctrl.Visible = false;
@@ -621,7 +621,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Label __BuildControllblalerterr() {
             global::System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Label();
-            this.@lblalerterr = @__ctrl;
+            this.lblalerterr = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblalerterr";
             @__ctrl.Text = "";
@@ -639,7 +639,7 @@ namespace ASP {
         private global::System.Web.UI.WebControls.Button __BuildControlbtnerrclose() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();
-            this.@btnerrclose = @__ctrl;
+            this.btnerrclose = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnerrclose";
             @__ctrl.CssClass = " textbox btn1 comm";
@@ -657,7 +657,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpnl2() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@pnl2 = @__ctrl;
+            this.pnl2 = @__ctrl;
             @__ctrl.ID = "pnl2";
             @__ctrl.Attributes["class"] = "table";
             @__ctrl.Attributes["style"] = "background-color: White; height: 120px;\r\n" +
@@ -690,7 +690,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlalertpopwindow() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
-            this.@alertpopwindow = @__ctrl;
+            this.alertpopwindow = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "alertpopwindow";
             @__ctrl.Visible = false;
