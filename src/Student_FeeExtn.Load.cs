@@ -254,7 +254,6 @@ public partial class Student_FeeExtn : System.Web.UI.Page
     public void imagebtnpop_click(object sender, EventArgs e)
     {
         imgdiv2.Visible = false;
-        imgdiv2.Visible = false;
         imgbtnpop.Visible = false;
         btndelclose.Visible = false;
         lblrptnamedel.Visible = false;
@@ -356,7 +355,6 @@ public partial class Student_FeeExtn : System.Web.UI.Page
         btn_plus_detre.Enabled = false;
         btn_minus_detre.Enabled = false;
         ddl_detre.Enabled = false;
-        cbcons.Checked = false;
         cbconsdecrs.Enabled = false;
         cb_concesstbl.Enabled = false;
         // sortfeeamt rechecks cbfeeamt and replaces ddl_detre with fee categories.

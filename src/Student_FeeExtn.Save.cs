@@ -49,8 +49,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             logcount = Convert.ToInt32(txtlog);
                         }
                         //Add Consession Empty Value Checking
-                        int colcontin = 9;
-                        colcontin = colcontin + 1;
+                        int colcontin = 10;
                         for (int dc = 1; dc <= logcount; dc++)
                         {
                             divname = addcon1 + dc;
@@ -164,8 +163,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             {
                                 logcount = Convert.ToInt32(txtlog);
                             }
-                            int colcontin = 9;
-                            colcontin = colcontin + 1;
+                            int colcontin = 10;
                             for (int dc = 1; dc <= logcount; dc++)
                             {
                                 dueext4 = dueext3 + dc;
