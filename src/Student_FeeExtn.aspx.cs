@@ -83,7 +83,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                         double.TryParse(lbl_bal.Text, out baltot);
                         if (cb_concesstbl.Checked)
                         {
-                            (row1.Cells[9].FindControl("tmpconsamt") as Label).Text = Convert.ToString(consamt);
+                            lbl_consamt.Text = Convert.ToString(consamt);
                             if ((consamt != 0) && (consamt != 0) && (feeammt != 0))
                             {
                                 totscon = tmpcon + consamt - empcon;
@@ -105,8 +105,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                         total = feeammt - Convert.ToDouble(txt_concess.Text);
                                         lbl_tot.Text = Convert.ToString(total);
                                         lbl_bal.Text = Convert.ToString(total - paidammt);
-                                        (row1.Cells[9].FindControl("tmpconsamt") as Label).Text = "0";
-                                        (row1.Cells[8].FindControl("txt_addconcess") as TextBox).Text = "0";
+                                        lbl_consamt.Text = "0";
+                                        txt_addconcess.Text = "0";
                                         alertpopwindow.Visible = true;
                                         lblalerterr.Visible = true;
                                         lblalerterr.Text = "Deduct Amount/Balance Amount should be less than Fee Amount!";
@@ -128,8 +128,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                         total = feeammt - Convert.ToDouble(txt_concess.Text);
                                         lbl_tot.Text = Convert.ToString(total);
                                         lbl_bal.Text = Convert.ToString(total - paidammt);
-                                        (row1.Cells[9].FindControl("tmpconsamt") as Label).Text = "0";
-                                        (row1.Cells[8].FindControl("txt_addconcess") as TextBox).Text = "0";
+                                        lbl_consamt.Text = "0";
+                                        txt_addconcess.Text = "0";
                                         alertpopwindow.Visible = true;
                                         lblalerterr.Visible = true;
                                         lblalerterr.Text = "Deduct Amount/Balance Amount should be less than Fee Amount!";
@@ -149,7 +149,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                         else
                         {
                             double is2 = 0;
-                            (row1.Cells[9].FindControl("tmpconsamt") as Label).Text = Convert.ToString(consamt);
+                            lbl_consamt.Text = Convert.ToString(consamt);
                             if ((consamt != 0) && (consamt != 0))
                             {
                                 if (tmpcon > 0)
@@ -189,8 +189,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                             total = feeammt - Convert.ToDouble(txt_concess.Text);
                                             lbl_tot.Text = total.ToString();
                                             lbl_bal.Text = Convert.ToString(total - paidammt);
-                                            (row1.Cells[9].FindControl("tmpconsamt") as Label).Text = "0";
-                                            (row1.Cells[8].FindControl("txt_addconcess") as TextBox).Text = "0";
+                                            lbl_consamt.Text = "0";
+                                            txt_addconcess.Text = "0";
                                             alertpopwindow.Visible = true;
                                             lblalerterr.Visible = true;
                                             lblalerterr.Text = "Deduct Amount/Balance Amount should be less than Fee Amount!";
@@ -212,8 +212,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                         total = feeammt - Convert.ToDouble(txt_concess.Text);
                                         lbl_tot.Text = total.ToString();
                                         lbl_bal.Text = Convert.ToString(total - paidammt);
-                                        (row1.Cells[9].FindControl("tmpconsamt") as Label).Text = "0";
-                                        (row1.Cells[8].FindControl("txt_addconcess") as TextBox).Text = "0";
+                                        lbl_consamt.Text = "0";
+                                        txt_addconcess.Text = "0";
                                         alertpopwindow.Visible = true;
                                         lblalerterr.Visible = true;
                                         lblalerterr.Text = "Deduct Amount/Balance Amount should be less than Fee Amount!";
@@ -294,16 +294,16 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                         if (cbfeeamtadd.Checked)//for direct add amount
                         {
                             //for fee amount add
-                            double paidammt = 0;
-                            double.TryParse(tmpfeeamt.Text, out paidammt);
+                            double empfee = 0;
+                            double.TryParse(tmpfeeamt.Text, out empfee);
                             double concess = 0;
                             double.TryParse(txt_concess.Text, out concess);
                             double dducamt = 0;
                             double empfeeamt = 0;
                             // What is already paid stays paid: the row's total less its balance.
                             double paid = Convert.ToDouble(lbl_tot.Text) - Convert.ToDouble(lbl_bal.Text);
-                            dducamt = Convert.ToDouble(lbl_fee.Text) + Convert.ToDouble(txtfeemat.Text) - paidammt;
-                            (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = txtfeemat.Text;
+                            dducamt = Convert.ToDouble(lbl_fee.Text) + Convert.ToDouble(txtfeemat.Text) - empfee;
+                            tmpfeeamt.Text = txtfeemat.Text;
                             if ((txtfeemat.Text != "0.00") && (txtfeemat.Text != "") && (Convert.ToDouble(lbl_fee.Text) != 0))
                             {
                                 if (dducamt > 0)
@@ -317,7 +317,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             else
                             {
                                 empfeeamt = Convert.ToDouble(lbl_fee.Text);
-                                lbl_fee.Text = Convert.ToString(empfeeamt - paidammt);
+                                lbl_fee.Text = Convert.ToString(empfeeamt - empfee);
                                 feetot = Convert.ToDouble(lbl_fee.Text) - concess;
                                 lbl_tot.Text = feetot.ToString();
                                 lbl_bal.Text = Convert.ToString(feetot - paid);
@@ -343,7 +343,7 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             feeamt = (tmpbal - tmpamt) + empfee;
                             usefee = (tmpbal) - (paidammt + concess);
                             total = usefee;
-                            (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = Convert.ToString(tmpamt);
+                            tmpfeeamt.Text = Convert.ToString(tmpamt);
                             if ((txtfeemat.Text != "0.00") && (txtfeemat.Text != "0") && (txtfeemat.Text != "") && Convert.ToDouble(lbl_fee.Text) != 0)
                             {
                                 if (usefee > 0)
@@ -364,8 +364,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                     {
                                         txtfeemat.Text = "0.00";
                                         lbl_fee.Text = Convert.ToString(tmpbal + empfee);
-                                        (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = "0";
-                                        (row1.Cells[5].FindControl("txtfeemat") as TextBox).Text = "0";
+                                        tmpfeeamt.Text = "0";
+                                        txtfeemat.Text = "0";
                                         total = Convert.ToDouble(lbl_fee.Text) - concess;
                                         lbl_tot.Text = Convert.ToString(total);
                                         lbl_bal.Text = Convert.ToString(total - paidammt);
@@ -387,8 +387,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                                     {
                                         txtfeemat.Text = "0.00";
                                         lbl_fee.Text = Convert.ToString(tmpbal + empfee);
-                                        (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = "0";
-                                        (row1.Cells[5].FindControl("txtfeemat") as TextBox).Text = "0";
+                                        tmpfeeamt.Text = "0";
+                                        txtfeemat.Text = "0";
                                         total = Convert.ToDouble(lbl_fee.Text) - concess;
                                         lbl_tot.Text = Convert.ToString(total);
                                         lbl_bal.Text = Convert.ToString(total - paidammt);
@@ -400,8 +400,8 @@ public partial class Student_FeeExtn : System.Web.UI.Page
                             }
                             else
                             {
-                                (row1.Cells[6].FindControl("tmptxtamt") as Label).Text = "0";
-                                (row1.Cells[5].FindControl("txtfeemat") as TextBox).Text = "0";
+                                tmpfeeamt.Text = "0";
+                                txtfeemat.Text = "0";
                                 empfeemat = Convert.ToDouble(lbl_fee.Text);
                                 lbl_fee.Text = Convert.ToString(empfeemat + empfee);
                                 total = Convert.ToDouble(lbl_fee.Text) - concess;
